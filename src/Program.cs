@@ -61,17 +61,17 @@ namespace GarleNor
 			if (CommandLineArguments.ContainsKey("showinstructions"))
 			{
 				var booleanArg = CommandLineArguments["showinstructions"];
-				var b = false;
+				var showInstructions = false;
 				try
 				{
 					// Boolean.Parse accepts only "true" or "false", ignoring case. Any other
 					// value, such as "1", leaves instructions off.
-					b = Boolean.Parse(booleanArg);
+					showInstructions = Boolean.Parse(booleanArg);
 				}
 				catch (Exception)
 				{
 				}
-				form.ShowInstructions = b;
+				form.ShowInstructions = showInstructions;
 			}
 			Application.Run(form);
 		}
