@@ -60,13 +60,12 @@ namespace GarleNor
 
 			if (CommandLineArguments.ContainsKey("showinstructions"))
 			{
-				var booleanArg = CommandLineArguments["showinstructions"];
 				var showInstructions = false;
 				try
 				{
 					// Boolean.Parse accepts only "true" or "false", ignoring case. Any other
 					// value, such as "1", leaves instructions off.
-					showInstructions = Boolean.Parse(booleanArg);
+					showInstructions = Boolean.Parse(CommandLineArguments["showinstructions"]);
 				}
 				catch (Exception)
 				{
